@@ -23,10 +23,7 @@ namespace Excel_to_Outlook
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static DataTable ReadCSVFile(string path, bool headerRow)
 		{
-			using (CSVReader csvReader = new CSVReader(File.ReadAllText(path)))
-			{
-				return csvReader.CreateDataTable(headerRow);
-			}
+			return File.ReadAllText(path).ReadCSVTable(headerRow);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
