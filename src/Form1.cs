@@ -332,30 +332,34 @@ namespace Excel_to_Outlook
 				}
 				else
 				{
-					FileStream stream = File.Open(filePathTextBox.Text, FileMode.Open, FileAccess.Read);
-					IExcelDataReader excelDataReader = null;
-					if (fileExtension == ResourceKeys.KeyLookup.AhhaQjwyOm(5198))
+					using (FileStream stream = File.Open(filePathTextBox.Text, FileMode.Open, FileAccess.Read))
 					{
-						excelDataReader = ExcelReaderFactory.CreateBinaryReader(stream);
-					}
-					else
-					{
-						excelDataReader = ExcelReaderFactory.CreateOpenXmlReader(stream);
-					}
-					excelDataReader.IsFirstRowAsColumnNames = true;
-					DataSet dataSet = excelDataReader.AsDataSet(true);
-					excelDataReader.Close();
-					stream.Close();
-					if (dataSet != null)
-					{
-						string csvText = Path.GetTempPath() + ResourceKeys.KeyLookup.AhhaQjwyOm(5210);
-						csvText = CreateCSVFile(dataSet.Tables[0], csvText, ResourceKeys.KeyLookup.AhhaQjwyOm(224));
-						CSVReader csvReader = new CSVReader(csvText);
-						sourceTable = csvReader.CreateDataTable(true);
+						IExcelDataReader excelDataReader = null;
+						if (fileExtension == ResourceKeys.KeyLookup.AhhaQjwyOm(5198))
+						{
+							excelDataReader = ExcelReaderFactory.CreateBinaryReader(stream);
+						}
+						else
+						{
+							excelDataReader = ExcelReaderFactory.CreateOpenXmlReader(stream);
+						}
+						excelDataReader.IsFirstRowAsColumnNames = true;
+						DataSet dataSet = excelDataReader.AsDataSet(true);
+						excelDataReader.Close();
+						stream.Close();
+						if (dataSet != null)
+						{
+							string csvText = Path.GetTempPath() + ResourceKeys.KeyLookup.AhhaQjwyOm(5210);
+							csvText = CreateCSVFile(dataSet.Tables[0], csvText, ResourceKeys.KeyLookup.AhhaQjwyOm(224));
+							CSVReader csvReader = new CSVReader(csvText);
+							sourceTable = csvReader.CreateDataTable(true);
+						}
 					}
 				}
 				if (sourceTable != null)
 				{
+					((Paravit.ObjectListView)previewList).Reset();
+					((Paravit.ObjectListView)mappingList).Reset();
 					mappingTable = new DataTable();
 					mappingTable.Columns.Add(ResourceKeys.KeyLookup.AhhaQjwyOm(5232), typeof(string));
 					mappingTable.Columns.Add(ResourceKeys.KeyLookup.AhhaQjwyOm(5258), typeof(string));
@@ -476,7 +480,7 @@ namespace Excel_to_Outlook
 			recordCountValueLabel.Invoke(new MethodInvoker(ShowRecordCount));
 			destinationValueLabel.Invoke(new MethodInvoker(ShowDestination));
 			RDOFolder folder = null;
-			if (((Paravit.ObjectListView)previewList).Items.Count <= 0)
+			if ((int)previewList.Invoke((Func<int>)(() => ((Paravit.ObjectListView)previewList).Items.Count)) <= 0)
 			{
 				return;
 			}
@@ -654,6 +658,7 @@ namespace Excel_to_Outlook
 					MessageBox.Show(ex3.Message.ToString());
 				}
 			}
+			rdoSession.Logoff();
 			importProgressBar.Invoke((MethodInvoker)delegate
 			{
 				importProgressBar.Value = 0;
@@ -1034,6 +1039,7 @@ namespace Excel_to_Outlook
 						}
 						importThreadStart = ImportAppointments;
 						importThread = new Thread(importThreadStart);
+						importThread.IsBackground = true;
 						importThread.Start();
 					}
 					catch
@@ -1059,6 +1065,10 @@ namespace Excel_to_Outlook
 				openToolButton.Enabled = false;
 				break;
 			default:
+				if (importThread != null && importThread.IsAlive)
+				{
+					return false;
+				}
 				openToolButton.Enabled = false;
 				break;
 			}

@@ -115,6 +115,10 @@ namespace Excel_to_Outlook.Tests
 				ui.Call("backButton_Click");
 				Assert.Equal(0, ui.Get<TabControl>("wizardTabs").SelectedIndex);
 				Assert.False(ui.Get<Button>("backButton").Enabled);
+				ui.LoadCsv("Other," + Key(3610), "c,d");
+				ui.Call("nextButton_Click");
+				Assert.Equal("Other", ui.Get<Paravit.ObjectListView>("mappingList").Items[0].Text);
+				Assert.Equal(Key(3610), ui.Get<DataTable>("mappingTable").Rows[1][Key(5258)]);
 			});
 		}
 
@@ -189,6 +193,8 @@ namespace Excel_to_Outlook.Tests
 				int before = items.Count;
 				ui.Call("nextButton_Click");
 				Assert.Equal(Key(6212), ui.Seen.Last());
+				ui.Call("backButton_Click");
+				Assert.NotNull(ui.Get<DataTable>("sourceTable"));
 				ui.PumpUntil(() => !ui.Get<Thread>("importThread").IsAlive);
 				RDOAppointmentItem[] saved = items.Cast<RDOAppointmentItem>().Skip(before).ToArray();
 				Assert.Equal(10, saved.Length);
