@@ -358,8 +358,8 @@ namespace Excel_to_Outlook
 				}
 				if (sourceTable != null)
 				{
-					((Paravit.ObjectListView)previewList).Reset();
-					((Paravit.ObjectListView)mappingList).Reset();
+					previewList.Reset();
+					mappingList.Reset();
 					mappingTable = new DataTable();
 					mappingTable.Columns.Add(ResourceKeys.KeyLookup.AhhaQjwyOm(5232), typeof(string));
 					mappingTable.Columns.Add(ResourceKeys.KeyLookup.AhhaQjwyOm(5258), typeof(string));
@@ -372,16 +372,16 @@ namespace Excel_to_Outlook
 						mappingTable.Rows.Add(columnName, ResourceKeys.KeyLookup.AhhaQjwyOm(5288));
 						Paravit.OLVColumn olvColumn = new Paravit.OLVColumn();
 						olvColumn.Width = 100;
-						((ColumnHeader)olvColumn).Text = columnName;
+						olvColumn.Text = columnName;
 						olvColumn.AspectName = columnName;
 						olvColumn.Groupable = true;
 						Color headerForeColor = Color.FromArgb(100, 150, 75);
 						olvColumn.HeaderForeColor = headerForeColor;
 						olvColumn.Searchable = true;
 						olvColumn.UseFiltering = true;
-						((Paravit.ObjectListView)previewList).Columns.Add((ColumnHeader)olvColumn);
+						previewList.Columns.Add(olvColumn);
 					}
-					((Paravit.ObjectListView)previewList).AddObjects(sourceTable.Rows);
+					previewList.AddObjects(sourceTable.Rows);
 					if (sourceTable.Rows.Count > 0)
 					{
 						dataLoaded = true;
@@ -405,16 +405,16 @@ namespace Excel_to_Outlook
 				columnName = columns[index].ToString();
 				Paravit.OLVColumn olvColumn = new Paravit.OLVColumn();
 				olvColumn.Width = 200;
-				((ColumnHeader)olvColumn).Text = columnName;
+				olvColumn.Text = columnName;
 				olvColumn.AspectName = columnName;
 				olvColumn.Groupable = true;
 				Color headerForeColor = Color.FromArgb(100, 150, 75);
 				olvColumn.HeaderForeColor = headerForeColor;
 				olvColumn.Searchable = true;
 				olvColumn.UseFiltering = true;
-				((Paravit.ObjectListView)mappingList).Columns.Add((ColumnHeader)olvColumn);
+				mappingList.Columns.Add(olvColumn);
 			}
-			((Paravit.ObjectListView)mappingList).AddObjects(mappingTable.Rows);
+			mappingList.AddObjects(mappingTable.Rows);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -480,7 +480,7 @@ namespace Excel_to_Outlook
 			recordCountValueLabel.Invoke(new MethodInvoker(ShowRecordCount));
 			destinationValueLabel.Invoke(new MethodInvoker(ShowDestination));
 			RDOFolder folder = null;
-			if ((int)previewList.Invoke((Func<int>)(() => ((Paravit.ObjectListView)previewList).Items.Count)) <= 0)
+			if ((int)previewList.Invoke((Func<int>)(() => previewList.Items.Count)) <= 0)
 			{
 				return;
 			}
@@ -699,19 +699,19 @@ namespace Excel_to_Outlook
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Mapping()
 		{
-			if (((Paravit.ObjectListView)mappingList).Items.Count <= 0)
+			if (mappingList.Items.Count <= 0)
 			{
 				return;
 			}
-			if (((Paravit.ObjectListView)mappingList).SelectedItem == null)
+			if (mappingList.SelectedItem == null)
 			{
-				((Paravit.ObjectListView)mappingList).Items[0].Selected = true;
-				((Control)mappingList).Select();
+				mappingList.Items[0].Selected = true;
+				mappingList.Select();
 			}
-			if (((Paravit.ObjectListView)mappingList).SelectedItem != null)
+			if (mappingList.SelectedItem != null)
 			{
-				string excelMappingField = ((Paravit.ObjectListView)mappingList).SelectedItem.Text.ToString();
-				string outlookMappingText = ((Paravit.ObjectListView)mappingList).SelectedItem.SubItems[1].Text.ToString();
+				string excelMappingField = mappingList.SelectedItem.Text.ToString();
+				string outlookMappingText = mappingList.SelectedItem.SubItems[1].Text.ToString();
 				if (mappingForm == null)
 				{
 					mappingForm = new Mapping();
@@ -921,9 +921,9 @@ namespace Excel_to_Outlook
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void mappingList_FormatRow(object sender, Paravit.FormatRowEventArgs e)
 		{
-			if (((ListViewItem)e.Item).SubItems[1].Text == ResourceKeys.KeyLookup.AhhaQjwyOm(5288))
+			if (e.Item.SubItems[1].Text == ResourceKeys.KeyLookup.AhhaQjwyOm(5288))
 			{
-				((ListViewItem)e.Item).ForeColor = Color.Red;
+				e.Item.ForeColor = Color.Red;
 			}
 		}
 
@@ -945,8 +945,8 @@ namespace Excel_to_Outlook
 				sourceTable = null;
 				mappingTable.Rows.Clear();
 				mappingTable = null;
-				((Paravit.ObjectListView)previewList).Reset();
-				((Paravit.ObjectListView)mappingList).Reset();
+				previewList.Reset();
+				mappingList.Reset();
 				sourceFileValueLabel.Text = "";
 				statusLabel.Text = "";
 				recordCountValueLabel.Text = "";
@@ -993,7 +993,7 @@ namespace Excel_to_Outlook
 					message = ResourceKeys.KeyLookup.AhhaQjwyOm(5864);
 					return false;
 				}
-				if (dataLoaded && ((Paravit.ObjectListView)mappingList).Items.Count == 0)
+				if (dataLoaded && mappingList.Items.Count == 0)
 				{
 					LoadMappingData();
 					autoMapping();
@@ -1481,21 +1481,21 @@ namespace Excel_to_Outlook
 			previewGroup.Size = new Size(844, 228);
 			previewGroup.TabIndex = 2;
 			previewGroup.TabStop = false;
-			((ListView)previewList).BorderStyle = BorderStyle.FixedSingle;
-			((Paravit.ObjectListView)previewList).CellEditUseWholeCell = false;
-			((Control)previewList).Dock = DockStyle.Fill;
-			((ListView)previewList).FullRowSelect = true;
-			((ListView)previewList).GridLines = true;
-			((Paravit.ObjectListView)previewList).HighlightBackgroundColor = Color.Empty;
-			((Paravit.ObjectListView)previewList).HighlightForegroundColor = Color.Empty;
-			((Control)previewList).Location = new Point(3, 16);
-			((Control)previewList).Name = ResourceKeys.KeyLookup.AhhaQjwyOm(7718);
-			((Paravit.ObjectListView)previewList).ShowGroups = false;
-			((Control)previewList).Size = new Size(838, 209);
-			((Control)previewList).TabIndex = 0;
-			((ListView)previewList).UseCompatibleStateImageBehavior = false;
-			((Paravit.ObjectListView)previewList).View = View.Details;
-			((ListView)previewList).VirtualMode = true;
+			previewList.BorderStyle = BorderStyle.FixedSingle;
+			previewList.CellEditUseWholeCell = false;
+			previewList.Dock = DockStyle.Fill;
+			previewList.FullRowSelect = true;
+			previewList.GridLines = true;
+			previewList.HighlightBackgroundColor = Color.Empty;
+			previewList.HighlightForegroundColor = Color.Empty;
+			previewList.Location = new Point(3, 16);
+			previewList.Name = ResourceKeys.KeyLookup.AhhaQjwyOm(7718);
+			previewList.ShowGroups = false;
+			previewList.Size = new Size(838, 209);
+			previewList.TabIndex = 0;
+			previewList.UseCompatibleStateImageBehavior = false;
+			previewList.View = View.Details;
+			previewList.VirtualMode = true;
 			fileGroup.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
 			fileGroup.Controls.Add(browseFileButton);
 			fileGroup.Controls.Add(filePathTextBox);
@@ -1550,27 +1550,27 @@ namespace Excel_to_Outlook
 			changeMappingButton.Text = ResourceKeys.KeyLookup.AhhaQjwyOm(7894);
 			changeMappingButton.UseVisualStyleBackColor = true;
 			changeMappingButton.Click += new EventHandler(changeMappingButton_Click);
-			((Control)mappingList).Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
-			((Paravit.ObjectListView)mappingList).CellEditUseWholeCell = false;
-			((Control)mappingList).Cursor = Cursors.Default;
-			((Paravit.ObjectListView)mappingList).EmptyListMsg = "";
-			((ListView)mappingList).FullRowSelect = true;
-			((ListView)mappingList).GridLines = true;
-			((ListView)mappingList).HideSelection = false;
-			((Paravit.ObjectListView)mappingList).HighlightBackgroundColor = Color.Empty;
-			((Paravit.ObjectListView)mappingList).HighlightForegroundColor = Color.Empty;
-			((Control)mappingList).Location = new Point(3, 0);
-			((Control)mappingList).Name = ResourceKeys.KeyLookup.AhhaQjwyOm(7940);
-			((Paravit.ObjectListView)mappingList).ShowGroups = false;
-			((Paravit.ObjectListView)mappingList).ShowImagesOnSubItems = true;
-			((Control)mappingList).Size = new Size(851, 236);
-			((Control)mappingList).TabIndex = 0;
-			((ListView)mappingList).UseCompatibleStateImageBehavior = false;
-			((Paravit.ObjectListView)mappingList).View = View.Details;
-			((ListView)mappingList).VirtualMode = true;
-			((Paravit.ObjectListView)mappingList).FormatRow += new EventHandler<Paravit.FormatRowEventArgs>(mappingList_FormatRow);
-			((Control)mappingList).KeyPress += new KeyPressEventHandler(mappingList_KeyPress);
-			((Control)mappingList).Click += new EventHandler(mappingList_Click);
+			mappingList.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+			mappingList.CellEditUseWholeCell = false;
+			mappingList.Cursor = Cursors.Default;
+			mappingList.EmptyListMsg = "";
+			mappingList.FullRowSelect = true;
+			mappingList.GridLines = true;
+			mappingList.HideSelection = false;
+			mappingList.HighlightBackgroundColor = Color.Empty;
+			mappingList.HighlightForegroundColor = Color.Empty;
+			mappingList.Location = new Point(3, 0);
+			mappingList.Name = ResourceKeys.KeyLookup.AhhaQjwyOm(7940);
+			mappingList.ShowGroups = false;
+			mappingList.ShowImagesOnSubItems = true;
+			mappingList.Size = new Size(851, 236);
+			mappingList.TabIndex = 0;
+			mappingList.UseCompatibleStateImageBehavior = false;
+			mappingList.View = View.Details;
+			mappingList.VirtualMode = true;
+			mappingList.FormatRow += new EventHandler<Paravit.FormatRowEventArgs>(mappingList_FormatRow);
+			mappingList.KeyPress += new KeyPressEventHandler(mappingList_KeyPress);
+			mappingList.Click += new EventHandler(mappingList_Click);
 			destinationTab.Controls.Add(destinationPanel);
 			destinationTab.Location = new Point(4, 34);
 			destinationTab.Name = ResourceKeys.KeyLookup.AhhaQjwyOm(7982);
@@ -1876,7 +1876,7 @@ namespace Excel_to_Outlook
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowRecordCount()
 		{
-			recordCountValueLabel.Text = ((Paravit.ObjectListView)previewList).Items.Count.ToString();
+			recordCountValueLabel.Text = previewList.Items.Count.ToString();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
