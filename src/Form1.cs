@@ -183,10 +183,6 @@ namespace Excel_to_Outlook
 
 		private ToolStripMenuItem aboutBoxMenuItem;
 
-		private static Func<DataColumn, string> columnQuoter;
-
-		private static Func<object, string> valueQuoter;
-
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Form1()
 		{
@@ -204,18 +200,16 @@ namespace Excel_to_Outlook
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void browseFileButton_Click(object sender, EventArgs e)
 		{
-			string fileName = null;
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			openFileDialog.Filter = ResourceKeys.KeyLookup.AhhaQjwyOm(4678);
 			DialogResult dialogResult = openFileDialog.ShowDialog();
 			if (dialogResult == DialogResult.OK)
 			{
-				fileName = openFileDialog.FileName;
+				string fileName = openFileDialog.FileName;
 				filePathTextBox.Text = fileName;
 				FileInfo fileInfo = new FileInfo(fileName);
-				fileInfo.Name.ToString();
-				filePathTextBox.Text = fileInfo.FullName.ToString();
-				fileExtension = fileInfo.Extension.ToString();
+				filePathTextBox.Text = fileInfo.FullName;
+				fileExtension = fileInfo.Extension;
 				Enabled = false;
 				LoadExcelData();
 				Enabled = true;
@@ -235,7 +229,7 @@ namespace Excel_to_Outlook
 				}
 				catch (Exception ex)
 				{
-					MessageBox.Show(ex.Message.ToString());
+					MessageBox.Show(ex.Message);
 				}
 				return;
 			}
@@ -246,7 +240,7 @@ namespace Excel_to_Outlook
 			}
 			catch (Exception ex2)
 			{
-				MessageBox.Show(ex2.Message.ToString());
+				MessageBox.Show(ex2.Message);
 			}
 		}
 
@@ -305,12 +299,11 @@ namespace Excel_to_Outlook
 		public string CreateCSVFile(DataTable dt, string strFilePath, string separator)
 		{
 			StringBuilder stringBuilder = new StringBuilder();
-			string[] headers = dt.Columns.Cast<DataColumn>().Select(columnQuoter ?? (columnQuoter = QuoteColumnName)).ToArray();
+			string[] headers = dt.Columns.Cast<DataColumn>().Select(QuoteColumnName).ToArray();
 			stringBuilder.AppendLine(string.Join(ResourceKeys.KeyLookup.AhhaQjwyOm(224), headers));
 			foreach (DataRow row in dt.Rows)
 			{
-				object[] itemArray = row.ItemArray;
-				string[] fields = itemArray.Select(valueQuoter ?? (valueQuoter = QuoteValue)).ToArray();
+				string[] fields = row.ItemArray.Select(QuoteValue).ToArray();
 				stringBuilder.AppendLine(string.Join(ResourceKeys.KeyLookup.AhhaQjwyOm(224), fields));
 			}
 			return stringBuilder.ToString();
@@ -367,16 +360,14 @@ namespace Excel_to_Outlook
 					int count = columns.Count;
 					for (int index = 0; index < count; index++)
 					{
-						string columnName = "";
-						columnName = columns[index].ToString();
+						string columnName = columns[index].ToString();
 						mappingTable.Rows.Add(columnName, ResourceKeys.KeyLookup.AhhaQjwyOm(5288));
 						Paravit.OLVColumn olvColumn = new Paravit.OLVColumn();
 						olvColumn.Width = 100;
 						olvColumn.Text = columnName;
 						olvColumn.AspectName = columnName;
 						olvColumn.Groupable = true;
-						Color headerForeColor = Color.FromArgb(100, 150, 75);
-						olvColumn.HeaderForeColor = headerForeColor;
+						olvColumn.HeaderForeColor = Color.FromArgb(100, 150, 75);
 						olvColumn.Searchable = true;
 						olvColumn.UseFiltering = true;
 						previewList.Columns.Add(olvColumn);
@@ -401,15 +392,13 @@ namespace Excel_to_Outlook
 			int count = columns.Count;
 			for (int index = 0; index < count; index++)
 			{
-				string columnName = "";
-				columnName = columns[index].ToString();
+				string columnName = columns[index].ToString();
 				Paravit.OLVColumn olvColumn = new Paravit.OLVColumn();
 				olvColumn.Width = 200;
 				olvColumn.Text = columnName;
 				olvColumn.AspectName = columnName;
 				olvColumn.Groupable = true;
-				Color headerForeColor = Color.FromArgb(100, 150, 75);
-				olvColumn.HeaderForeColor = headerForeColor;
+				olvColumn.HeaderForeColor = Color.FromArgb(100, 150, 75);
 				olvColumn.Searchable = true;
 				olvColumn.UseFiltering = true;
 				mappingList.Columns.Add(olvColumn);
@@ -422,7 +411,7 @@ namespace Excel_to_Outlook
 		{
 			try
 			{
-				if (!(destinationType == ResourceKeys.KeyLookup.AhhaQjwyOm(4668)))
+				if (destinationType != ResourceKeys.KeyLookup.AhhaQjwyOm(4668))
 				{
 					return;
 				}
@@ -438,7 +427,7 @@ namespace Excel_to_Outlook
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(ex.Message.ToString());
+				MessageBox.Show(ex.Message);
 			}
 		}
 
@@ -502,13 +491,13 @@ namespace Excel_to_Outlook
 					}
 					catch (Exception ex)
 					{
-						MessageBox.Show(ex.Message.ToString());
+						MessageBox.Show(ex.Message);
 					}
 				}
 			}
 			catch (Exception ex2)
 			{
-				MessageBox.Show(ex2.Message.ToString());
+				MessageBox.Show(ex2.Message);
 				return;
 			}
 			if (folder == null)
@@ -543,9 +532,8 @@ namespace Excel_to_Outlook
 					}
 					foreach (DataRow mappingRow in mappingTable.Rows)
 					{
-						string sourceColumn = "";
 						string cellValue = "";
-						sourceColumn = mappingRow[ResourceKeys.KeyLookup.AhhaQjwyOm(5232)].ToString();
+						string sourceColumn = mappingRow[ResourceKeys.KeyLookup.AhhaQjwyOm(5232)].ToString();
 						string targetField = mappingRow[ResourceKeys.KeyLookup.AhhaQjwyOm(5258)].ToString();
 						if (targetField == ResourceKeys.KeyLookup.AhhaQjwyOm(5288))
 						{
@@ -655,7 +643,7 @@ namespace Excel_to_Outlook
 				}
 				catch (Exception ex3)
 				{
-					MessageBox.Show(ex3.Message.ToString());
+					MessageBox.Show(ex3.Message);
 				}
 			}
 			rdoSession.Logoff();
@@ -710,8 +698,8 @@ namespace Excel_to_Outlook
 			}
 			if (mappingList.SelectedItem != null)
 			{
-				string excelMappingField = mappingList.SelectedItem.Text.ToString();
-				string outlookMappingText = mappingList.SelectedItem.SubItems[1].Text.ToString();
+				string excelMappingField = mappingList.SelectedItem.Text;
+				string outlookMappingText = mappingList.SelectedItem.SubItems[1].Text;
 				if (mappingForm == null)
 				{
 					mappingForm = new Mapping();
