@@ -1128,19 +1128,19 @@ namespace Excel_to_Outlook
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void activateToolButton_Click(object sender, EventArgs e)
 		{
-			ActivationForm abForm = null;
-			if (abForm == null)
+			ActivationForm activationForm = null;
+			if (activationForm == null)
 			{
 				Enabled = false;
-				abForm = new ActivationForm();
-				abForm.Owner = this;
-				abForm.StartPosition = FormStartPosition.CenterScreen;
-				abForm.FormClosed += delegate
+				activationForm = new ActivationForm();
+				activationForm.Owner = this;
+				activationForm.StartPosition = FormStartPosition.CenterScreen;
+				activationForm.FormClosed += delegate
 				{
-					abForm = null;
+					activationForm = null;
 					Enabled = true;
 				};
-				abForm.ShowDialog();
+				activationForm.ShowDialog();
 			}
 			UpdateLicenseState();
 		}
@@ -1718,7 +1718,7 @@ namespace Excel_to_Outlook
 			toolStrip.TabIndex = 9;
 			toolStrip.Text = ResourceKeys.KeyLookup.AhhaQjwyOm(8502);
 			openToolButton.AutoSize = false;
-			openToolButton.Image = Resources.LoadBitmapResource10();
+			openToolButton.Image = Resources.OpenToolImage();
 			openToolButton.ImageAlign = ContentAlignment.TopCenter;
 			openToolButton.ImageScaling = ToolStripItemImageScaling.None;
 			openToolButton.Name = ResourceKeys.KeyLookup.AhhaQjwyOm(8526);
@@ -1732,7 +1732,7 @@ namespace Excel_to_Outlook
 			toolSeparator1.Name = ResourceKeys.KeyLookup.AhhaQjwyOm(8574);
 			toolSeparator1.Size = new Size(6, 64);
 			nextToolButton.AutoSize = false;
-			nextToolButton.Image = Resources.LoadBitmapResource13();
+			nextToolButton.Image = Resources.NextToolImage();
 			nextToolButton.ImageAlign = ContentAlignment.TopCenter;
 			nextToolButton.ImageScaling = ToolStripItemImageScaling.None;
 			nextToolButton.ImageTransparentColor = Color.Magenta;
@@ -1756,7 +1756,7 @@ namespace Excel_to_Outlook
 			toolSeparator3.Name = ResourceKeys.KeyLookup.AhhaQjwyOm(8746);
 			toolSeparator3.Size = new Size(6, 64);
 			settingsToolButton.AutoSize = false;
-			settingsToolButton.Image = Resources.LoadBitmapResource15();
+			settingsToolButton.Image = Resources.SettingsToolImage();
 			settingsToolButton.ImageScaling = ToolStripItemImageScaling.None;
 			settingsToolButton.ImageTransparentColor = Color.Magenta;
 			settingsToolButton.Name = ResourceKeys.KeyLookup.AhhaQjwyOm(8788);
@@ -1767,7 +1767,7 @@ namespace Excel_to_Outlook
 			toolSeparator4.Name = ResourceKeys.KeyLookup.AhhaQjwyOm(8842);
 			toolSeparator4.Size = new Size(6, 64);
 			aboutToolButton.AutoSize = false;
-			aboutToolButton.Image = Resources.LoadBitmapResource3();
+			aboutToolButton.Image = Resources.AboutToolImage();
 			aboutToolButton.ImageScaling = ToolStripItemImageScaling.None;
 			aboutToolButton.ImageTransparentColor = Color.Magenta;
 			aboutToolButton.Name = ResourceKeys.KeyLookup.AhhaQjwyOm(8884);
@@ -1777,7 +1777,7 @@ namespace Excel_to_Outlook
 			aboutToolButton.Click += new EventHandler(aboutToolButton_Click);
 			toolSeparator5.Name = ResourceKeys.KeyLookup.AhhaQjwyOm(8916);
 			toolSeparator5.Size = new Size(6, 64);
-			activateToolButton.Image = Resources.LoadBitmapResource6();
+			activateToolButton.Image = Resources.ActivateToolImage();
 			activateToolButton.ImageScaling = ToolStripItemImageScaling.None;
 			activateToolButton.ImageTransparentColor = Color.Magenta;
 			activateToolButton.Name = ResourceKeys.KeyLookup.AhhaQjwyOm(8958);
@@ -1790,7 +1790,7 @@ namespace Excel_to_Outlook
 			toolSeparator6.Name = ResourceKeys.KeyLookup.AhhaQjwyOm(8994);
 			toolSeparator6.Size = new Size(6, 64);
 			exitToolButton.AutoSize = false;
-			exitToolButton.Image = Resources.LoadBitmapResource9();
+			exitToolButton.Image = Resources.ExitToolImage();
 			exitToolButton.ImageScaling = ToolStripItemImageScaling.None;
 			exitToolButton.ImageTransparentColor = Color.Magenta;
 			exitToolButton.Name = ResourceKeys.KeyLookup.AhhaQjwyOm(9036);

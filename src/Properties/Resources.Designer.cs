@@ -71,7 +71,7 @@ namespace Excel_to_Outlook.Properties
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static global::System.Drawing.Bitmap LoadBitmapResource3()
+        internal static global::System.Drawing.Bitmap AboutToolImage()
         {
             object obj = ResourceStore.GetObject(ResourceKeys.KeyLookup.GetString(9112), resourceCulture);
             return ((global::System.Drawing.Bitmap)(obj));
@@ -92,7 +92,7 @@ namespace Excel_to_Outlook.Properties
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static global::System.Drawing.Bitmap LoadBitmapResource6()
+        internal static global::System.Drawing.Bitmap ActivateToolImage()
         {
             object obj = ResourceStore.GetObject(ResourceKeys.KeyLookup.GetString(9152), resourceCulture);
             return ((global::System.Drawing.Bitmap)(obj));
@@ -113,14 +113,14 @@ namespace Excel_to_Outlook.Properties
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static global::System.Drawing.Bitmap LoadBitmapResource9()
+        internal static global::System.Drawing.Bitmap ExitToolImage()
         {
             object obj = ResourceStore.GetObject(ResourceKeys.KeyLookup.GetString(9264), resourceCulture);
             return ((global::System.Drawing.Bitmap)(obj));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static global::System.Drawing.Bitmap LoadBitmapResource10()
+        internal static global::System.Drawing.Bitmap OpenToolImage()
         {
             object obj = ResourceStore.GetObject(ResourceKeys.KeyLookup.GetString(9276), resourceCulture);
             return ((global::System.Drawing.Bitmap)(obj));
@@ -151,7 +151,7 @@ namespace Excel_to_Outlook.Properties
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static global::System.Drawing.Bitmap LoadBitmapResource13()
+        internal static global::System.Drawing.Bitmap NextToolImage()
         {
             object obj = ResourceStore.GetObject(ResourceKeys.KeyLookup.GetString(9334), resourceCulture);
             return ((global::System.Drawing.Bitmap)(obj));
@@ -165,7 +165,7 @@ namespace Excel_to_Outlook.Properties
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static global::System.Drawing.Bitmap LoadBitmapResource15()
+        internal static global::System.Drawing.Bitmap SettingsToolImage()
         {
             object obj = ResourceStore.GetObject(ResourceKeys.KeyLookup.GetString(9378), resourceCulture);
             return ((global::System.Drawing.Bitmap)(obj));
